@@ -29,5 +29,6 @@ INSERT INTO askjur (id, safn, kassi, auðkenni) VALUES
     (5, 'Barnaskólinn', '7/1', 'AFH-2026-002'), (6, 'Barnaskólinn', '7/2', 'AFH-2026-002'),
     (7, 'Barnaskólinn', '7/3', 'AFH-2026-002');
 INSERT INTO staðsetningar VALUES (2, 2, 'AFH-2026-001', 'A-01', '1', 2, '2026-11-02 10:00:00'),
+    (3, 3, 'AFH-2026-001', 'A-02', '1', 2, '2026-11-02 10:05:00'),
     (5, 1, 'AFH-2026-002', 'Afgreiðsla', '1', 1, '2026-11-20 14:30:00');
 INSERT INTO brettaskrá (tegund, bretti, safn_id, notandi, dagsetning) VALUES ('Safn', 2, 3, 'Bjarni Pálsson', '2026-11-02 10:05:00');

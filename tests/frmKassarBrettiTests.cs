@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Bjolfur.Tests {
     public class frmKassarBrettiTests {
-        // Boxes 12/1 to 12/4 of AFH-2026-001: 12/2 is on shelf A-01 (id 2), 12/3 on pallet 2.
+        // Boxes 12/1 to 12/4 of AFH-2026-001: 12/2 is on shelf A-01 (id 2), 12/3 on A-02 and pallet 2.
         // Opens the form from uclInnUt as bjarni, for that pallet and A-01, and hands it to svar.
         static void opna(string strBretti, Action<frmKassarBretti> svar) {
             using(Gluggi gluggi = Hjálp.innskrá("bjarni", "bjarni123")) {
@@ -51,7 +51,7 @@ namespace Bjolfur.Tests {
             });
             Assert.Equal(3, iFærslur);
             // 12/2 was on A-01 already: its row stays as it was, with its old date.
-            Assert.Equal("3", Hjálp.sql("SELECT COUNT(*) FROM staðsetningar WHERE safn_id IN (1, 2, 3) AND hillu_id = 2 AND staðsetning = 'A-01'"));
+            Assert.Equal("1 2 A-01,2 2 A-01,3 2 A-01", Hjálp.sql("SELECT GROUP_CONCAT(CONCAT_WS(' ', safn_id, hillu_id, staðsetning) ORDER BY safn_id) FROM staðsetningar WHERE safn_id < 5"));
             Assert.Equal("1", Hjálp.sql("SELECT COUNT(*) FROM staðsetningar WHERE safn_id = 2 AND dagsetning < '2026-12-01'"));
             // 12/3 had a pallet already, so only 12/1 and 12/2 get an entry.
             Assert.Equal("1,2", Hjálp.sql("SELECT GROUP_CONCAT(safn_id ORDER BY safn_id) FROM brettaskrá WHERE bretti = 3 AND tegund = 'Safn' AND notandi = 'Bjarni Pálsson'"));
