@@ -3,7 +3,7 @@
 # always when given "test", since the tests start from the sample data; else only where the database is missing.
 set -e
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v mariadbd >/dev/null || ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v mariadbd >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xauth >/dev/null; then
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete mariadb-server xvfb xauth
 fi

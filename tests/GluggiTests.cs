@@ -4,8 +4,9 @@ using Xunit;
 
 namespace Bjolfur.Tests {
     public class GluggiTests {
-        static bool framan(Gluggi gluggi, string strNafn) {
-            return gluggi.Controls.GetChildIndex(gluggi.Controls[strNafn]) < gluggi.Controls.GetChildIndex(gluggi.Controls[strNafn == "uclNotandi1" ? "uclInnUt1" : "uclNotandi1"]);
+        // Both views fill the window; the one in front has the lower index.
+        static bool innskráningFramar(Gluggi gluggi) {
+            return gluggi.Controls.GetChildIndex(gluggi.Controls["uclNotandi1"]) < gluggi.Controls.GetChildIndex(gluggi.Controls["uclInnUt1"]);
         }
 
         [Fact]
@@ -13,7 +14,7 @@ namespace Bjolfur.Tests {
             using(Gluggi gluggi = new Gluggi()) {
                 gluggi.Show();
                 Assert.Equal("Bjólfur, svona inn út tæki.", gluggi.Text);
-                Assert.True(framan(gluggi, "uclNotandi1"));
+                Assert.True(innskráningFramar(gluggi));
             }
         }
 
@@ -24,7 +25,7 @@ namespace Bjolfur.Tests {
             using(Gluggi gluggi = Hjálp.innskrá(strNotandi, strLykilorð)) {
                 Assert.Equal(strNafn, cNotandi.VirkurNotandi.Nafn);
                 Assert.Equal("Bjólfur, svona inn út tæki. Nei Hæ " + strNafn, gluggi.Text);
-                Assert.True(framan(gluggi, "uclInnUt1"));
+                Assert.False(innskráningFramar(gluggi));
                 ComboBox cboHilla = Hjálp.finna<ComboBox>(gluggi, "m_cboHilla");
                 Assert.Equal(bHillaFrjáls, cboHilla.Enabled);
                 if(!bHillaFrjáls) {
@@ -34,7 +35,7 @@ namespace Bjolfur.Tests {
                 ToolStrip toolStrip = (ToolStrip)gluggi.Controls["toolStrip1"];
                 Assert.True(toolStrip.Visible);
                 toolStrip.Items["m_tsmUtskra"].PerformClick();
-                Assert.True(framan(gluggi, "uclNotandi1"));
+                Assert.True(innskráningFramar(gluggi));
                 Assert.False(toolStrip.Visible);
             }
         }
@@ -48,7 +49,7 @@ namespace Bjolfur.Tests {
             using(gluggi) {
                 Assert.Equal("Innskráning", strTitill);
                 Assert.Same(fyrri, cNotandi.VirkurNotandi);
-                Assert.True(framan(gluggi, "uclNotandi1"));
+                Assert.True(innskráningFramar(gluggi));
             }
         }
     }
