@@ -29,7 +29,7 @@ namespace Bjolfur {
             // Sending the main view back shows the sign-in control again. This is the sign-out
             // step.
             this.uclInnUt1.SendToBack();
-            this.Text = "Bjólfur, svona inn út tæki";
+            this.Text = "Bjólfur, svona inn út tæki.";
             this.toolStrip1.Visible = false;
         }
     }

@@ -36,6 +36,7 @@ namespace Bjolfur.Tests {
                 Assert.True(toolStrip.Visible);
                 toolStrip.Items["m_tsmUtskra"].PerformClick();
                 Assert.True(innskráningFramar(gluggi));
+                Assert.Equal("Bjólfur, svona inn út tæki.", gluggi.Text);
                 Assert.False(toolStrip.Visible);
             }
         }
