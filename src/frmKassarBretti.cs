@@ -65,7 +65,7 @@ namespace Bjolfur {
         }
 
         private void m_btnStaðfesta_Click(object sender, EventArgs e) {
-            string strSafnIDudDel = string.Empty;
+            string strSafnIDDel = string.Empty;
             string strAdd = string.Empty;
             string strSafnBrettaskra = string.Empty;
 
@@ -78,7 +78,7 @@ namespace Bjolfur {
                 // Boxes already at the target shelf are not deleted and re-added. Their location
                 // records stay as they are.
                 if(strStadsetning != m_strHilla) {
-                    strSafnIDudDel = strSafnIDudDel + strSafnID + ",";
+                    strSafnIDDel = strSafnIDDel + strSafnID + ",";
                     strAdd = strAdd + " ('" + sqlGildi(strSafnID) + "', '" + sqlGildi(m_strHilluID) + "', '" + sqlGildi(strAudkenni) + "', '" + sqlGildi(m_strHilla) + "', '1', '" + sqlGildi(cNotandi.VirkurNotandi.ID.ToString()) + "', NOW()),";
                 }
 
@@ -103,9 +103,9 @@ namespace Bjolfur {
             }
             // The delete runs before the add, so each moved box ends with only its new location
             // row.
-            if(strSafnIDudDel != string.Empty) {
-                strSafnIDudDel = strSafnIDudDel.Remove(strSafnIDudDel.Length - 1);
-                cStaðsetning.Skráning_DelSafn(strSafnIDudDel);
+            if(strSafnIDDel != string.Empty) {
+                strSafnIDDel = strSafnIDDel.Remove(strSafnIDDel.Length - 1);
+                cStaðsetning.Skráning_DelSafn(strSafnIDDel);
             }
             if(strAdd != string.Empty) {
                 strAdd = strAdd.Remove(strAdd.Length - 1);
