@@ -21,7 +21,7 @@ namespace Bjolfur.Tests {
         }
 
         [Fact]
-        public void óþektAuðkenniGefurSkilaboð() {
+        public void óþekktAuðkenniGefurSkilaboð() {
             using(Gluggi gluggi = Hjálp.innskrá("bjarni", "bjarni123")) {
                 Hjálp.finna<TextBox>(gluggi, "m_txtAuðkenni").Text = "EKKI-TIL";
                 string strTitill = Hjálp.svaraGlugga(() => Hjálp.finna<Button>(gluggi, "m_btnSkráÁBretti").PerformClick(), frm => frm.Close());
